@@ -7,6 +7,10 @@ namespace Peldevio.ApplicationFramework.Generated {
 
 
     public partial class Tags : GlobalController {
+        public Tags() {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Hidden from editor IntelliSense; called only from the ApplyLanguage override below,
         /// ahead of the base class step.
