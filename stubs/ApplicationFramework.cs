@@ -14,6 +14,11 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         protected virtual void ApplyLanguage() { }
 
         public virtual void ConnectDataBindings() { }
+
+        public void ChangeLanguage()
+        {
+            ApplyLanguage();
+        }
     }
 
     public class GlobalDataItem : Component

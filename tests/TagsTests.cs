@@ -19,4 +19,18 @@ public class TagsTests
         Assert.Equal(5, groups.Count);
         Assert.All(groups, p => Assert.Equal(p.Name, ((PollGroup)p.GetValue(tags)).Name));
     }
+
+    [Fact]
+    public void RuntimeSequenceRunsThroughAndDisposeReachesTheController()
+    {
+        var tags = new Tags();
+        var disposed = false;
+        tags.Disposed += (sender, e) => disposed = true;
+
+        tags.ConnectDataBindings();
+        tags.ChangeLanguage();
+        tags.Dispose();
+
+        Assert.True(disposed);
+    }
 }
